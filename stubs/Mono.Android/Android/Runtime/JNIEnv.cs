@@ -1,6 +1,7 @@
 // Stand-in for Xamarin.Android's Android.Runtime.JNIEnv: JNI calls on the calling thread's env of the in-process JVM.
 using System;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using Java.Interop;
 
 namespace Android.Runtime
@@ -35,10 +36,10 @@ namespace Android.Runtime
 		static IntPtr Id (int index, IntPtr jclass, string name, string sig)
 		{
 			var f = Fn (out IntPtr e);
-			IntPtr n = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUTF8 (name), s = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUTF8 (sig);
+			IntPtr n = Marshal.StringToCoTaskMemUTF8 (name), s = Marshal.StringToCoTaskMemUTF8 (sig);
 			IntPtr r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) f [index]) (e, jclass, n, s);
-			System.Runtime.InteropServices.Marshal.FreeCoTaskMem (n);
-			System.Runtime.InteropServices.Marshal.FreeCoTaskMem (s);
+			Marshal.FreeCoTaskMem (n);
+			Marshal.FreeCoTaskMem (s);
 			Check (e);
 			return r;
 		}
@@ -92,14 +93,14 @@ namespace Android.Runtime
 
 		public static IntPtr FindClass (string classname)
 		{
-			IntPtr n = System.Runtime.InteropServices.Marshal.StringToCoTaskMemUTF8 (classname);
+			IntPtr n = Marshal.StringToCoTaskMemUTF8 (classname);
 			try {
 				IntPtr local = Ref (6, n);
 				IntPtr global = NewGlobalRef (local);
 				DeleteLocalRef (local);
 				return global;
 			} finally {
-				System.Runtime.InteropServices.Marshal.FreeCoTaskMem (n);
+				Marshal.FreeCoTaskMem (n);
 			}
 		}
 
@@ -149,11 +150,11 @@ namespace Android.Runtime
 			return r != 0;
 		}
 
-		static IntPtr id_getName;
+		static IntPtr class_class, id_getName;
 		static string ClassName (IntPtr jclass)
 		{
 			if (id_getName == IntPtr.Zero)
-				id_getName = GetMethodID (GetObjectClass (jclass), "getName", "()Ljava/lang/String;");
+				id_getName = GetMethodID (FindClass ("java/lang/Class", ref class_class), "getName", "()Ljava/lang/String;");
 			return GetString (CallObjectMethod (jclass, id_getName), JniHandleOwnership.TransferLocalRef).Replace ('.', '/');
 		}
 
@@ -225,7 +226,7 @@ namespace Android.Runtime
 			int n = ((delegate* unmanaged<IntPtr, IntPtr, int>) f [171]) (e, array_ptr);
 			var a = Array.CreateInstance (element_type, n);
 			if (element_type.IsPrimitive) {
-				fixed (byte* p = &System.Runtime.InteropServices.MemoryMarshal.GetArrayDataReference (a))
+				fixed (byte* p = &MemoryMarshal.GetArrayDataReference (a))
 					Region (array_ptr, p, n, element_type, false);
 			} else {
 				for (int i = 0; i < n; i++) {
@@ -248,7 +249,7 @@ namespace Android.Runtime
 				return IntPtr.Zero;
 			if (element.IsPrimitive) {
 				IntPtr p = NewPrimitiveArray (array.Length, element);
-				fixed (byte* b = &System.Runtime.InteropServices.MemoryMarshal.GetArrayDataReference (array))
+				fixed (byte* b = &MemoryMarshal.GetArrayDataReference (array))
 					Region (p, b, array.Length, element, true);
 				return p;
 			}
