@@ -268,14 +268,9 @@ namespace Android.Runtime
 			return r;
 		}
 
-		static string JniName (Type t)
-		{
-			if (t == typeof (string))
-				return "java/lang/String";
-			if (t.IsArray)
-				return "[" + (t.GetElementType () == typeof (int) ? "I" : t.GetElementType () == typeof (byte) ? "B" : "L" + JniName (t.GetElementType ()) + ";");
-			return TypeManager.GetJavaName (t);
-		}
+		static string JniName (Type t) => t == typeof (string) ? "java/lang/String" : t.IsArray ? "[" + Descriptor (t.GetElementType ()) : TypeManager.GetJavaName (t);
+
+		static string Descriptor (Type t) => t == typeof (int) ? "I" : t == typeof (byte) ? "B" : t.IsArray ? JniName (t) : "L" + JniName (t) + ";";
 
 		public static IntPtr CreateInstance (Type type, string signature, params JValue[] constructorParameters)
 		{
