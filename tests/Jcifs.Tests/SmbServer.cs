@@ -20,7 +20,7 @@ namespace Jcifs.Tests
 			if (Environment.GetEnvironmentVariable ("JVM_OPTIONS") == null)
 				Environment.SetEnvironmentVariable ("JVM_OPTIONS", "-Djcifs.resolveOrder=DNS -Djcifs.smb.client.dfs.disabled=true");
 			var root = AppContext.BaseDirectory;
-			while (!File.Exists (Path.Combine (root, "PictureSender.sln")))
+			while (!File.Exists (Path.Combine (root, "PictureSender.slnx")))
 				root = Path.GetDirectoryName (root);
 			script = Path.Combine (root, "stubs", "smb", "smb");
 			Run ("start");
