@@ -8,6 +8,7 @@ namespace PictureSender
     class IdlePageModel : FreshBasePageModel
     {
         Command nextCommand;
+        Command settingsCommand;
 
         public IdlePageModel()
         {
@@ -42,6 +43,15 @@ namespace PictureSender
                     }
                     catch (Exception e) { }
                 }));
+            }
+        }
+
+        public ICommand SettingsCommand
+        {
+            get
+            {
+                return settingsCommand ?? (settingsCommand = new Command(async () =>
+                    await CoreMethods.PushPageModel<SettingsPageModel>(true)));
             }
         }
     }
