@@ -8,6 +8,8 @@ using Android.OS;
 using PictureSender.Droid;
 using Xamarin.Forms;
 
+[assembly: Dependency(typeof(ImageCache))]
+
 namespace PictureSender.Droid
 {
     public class ImageCache : IImageCache

@@ -3,7 +3,7 @@ using Android.Content;
 using Android.OS;
 using Android.Provider;
 using PictureSender.Droid;
-using Skebby;
+using static PictureSender.Skebby;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,6 +11,8 @@ using System.Net;
 using System.Text;
 using System.Web;
 using Twilio;
+
+[assembly: Xamarin.Forms.Dependency(typeof(SkebbyGateway))]
 
 namespace PictureSender.Droid
 {
@@ -210,7 +212,7 @@ namespace PictureSender.Droid
 
 	        try
 	        {
-                Twilio.Rest.Lookups.V1.PhoneNumberResource.Fetch(new Twilio.Types.PhoneNumber(number));
+                Twilio.Rest.Lookups.V1.PhoneNumberResource.Fetch(number);
 		        return true;
 	        }
 	        catch
