@@ -1,7 +1,6 @@
 // Stand-in for Android.App.Activity: the lifecycle the app overrides, run by ActivityLauncher.
 using System;
 using Android.Content;
-using Android.Content.Res;
 using Android.OS;
 
 namespace Android.App
