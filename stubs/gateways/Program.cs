@@ -2,7 +2,7 @@
 // Settings (environment; the first argument, when given, is the port):
 //   GATEWAYS_PORT      port on 127.0.0.1 (default 3128)
 //   GATEWAYS_CERT      PEM file the self-signed lookups.twilio.com certificate is written to at start (default gateways.pem)
-//   GATEWAYS_LOG       file that gets one JSON line per SMS sent (default gateways.log)
+//   GATEWAYS_LOG       file that gets one JSON line per credit request and per SMS sent (default gateways.log)
 //   SKEBBY_USERNAME / SKEBBY_PASSWORD   the Skebby account (default skebbyuser / skebbypass)
 //   SKEBBY_CREDIT      SMS credit at start (default 100)
 //   TWILIO_ACCOUNT_SID / TWILIO_AUTH_TOKEN   the Twilio account (default ACtest / twiliotoken)
@@ -206,7 +206,10 @@ static class Gateways
 			return Failed(21, "Username or password not valid");
 		if (method == "get_credit")
 			lock (Lock)
+			{
+				Record(new { method, credit_left = credit });
 				return Answer(("status", "success"), ("credit_left", credit), ("classic_sms", credit), ("basic_sms", credit));
+			}
 		if (!SendMethods.Contains(method))
 			return Failed(10, "Unknown method " + method);
 		var recipients = form.Where(p => p.Key == "recipients[]").Select(p => p.Value).ToList();
@@ -223,13 +226,17 @@ static class Gateways
 			if (!test)
 				credit -= recipients.Count;
 			foreach (string recipient in recipients)
-			{
-				string line = JsonSerializer.Serialize(new { method, recipient, text, sender_string = senderString }, Json);
-				File.AppendAllText(logFile, line + "\n");
-				Console.WriteLine(line);
-			}
+				Record(new { method, recipient, text, sender_string = senderString });
 			return Answer(("status", "success"), ("remaining_sms", credit));
 		}
+	}
+
+	// One JSON line a request in the log, where a run or a test reads what the gateway was asked.
+	static void Record(object request)
+	{
+		string line = JsonSerializer.Serialize(request, Json);
+		File.AppendAllText(logFile, line + "\n");
+		Console.WriteLine(line);
 	}
 
 	static (int, string) Lookup(string method, string path, string auth)

@@ -4,6 +4,8 @@ using System.Threading.Tasks;
 using Jcifs.Smb;
 using Xunit;
 
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
 namespace Jcifs.Tests
 {
 	public class SmbFileTests : IClassFixture<SmbServer>

@@ -1,9 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using Xunit;
-
-[assembly: CollectionBehavior (DisableTestParallelization = true)]
+using System.Threading;
 
 namespace Jcifs.Tests
 {
@@ -14,6 +12,8 @@ namespace Jcifs.Tests
 		public readonly string Dir = Path.Combine (Path.GetTempPath (), "jcifs-tests-" + Guid.NewGuid ().ToString ("N"));
 		public readonly byte[] Photo = new byte[200000];
 		readonly string script;
+		// One SMB stand-in at a time owns port 4450: a test run of another project waits for this lock.
+		readonly FileStream portLock = Lock ();
 
 		public SmbServer ()
 		{
@@ -29,6 +29,16 @@ namespace Jcifs.Tests
 			File.WriteAllBytes (Path.Combine (Dir, "private", "photo.jpg"), Photo);
 		}
 
+		static FileStream Lock ()
+		{
+			while (true)
+				try {
+					return new FileStream (Path.Combine (Path.GetTempPath (), "smb-4450.lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+				} catch (IOException) {
+					Thread.Sleep (200);
+				}
+		}
+
 		void Run (string verb)
 		{
 			using var p = Process.Start (new ProcessStartInfo ("bash", new [] { script, verb, Dir }) { RedirectStandardOutput = true });
@@ -42,6 +52,7 @@ namespace Jcifs.Tests
 		{
 			Run ("stop");
 			Directory.Delete (Dir, true);
+			portLock.Dispose ();
 		}
 	}
 }

@@ -10,54 +10,10 @@ using PictureSender;
 using Xamarin.Forms;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace PictureSender.Tests
 {
-    // Each test starts MainActivity as the launcher does, on a fresh device folder.
-    public class AppTests : IDisposable
+    public class AppTests : RunningApp
     {
-        readonly string device = Directory.CreateTempSubdirectory("device").FullName;
-        readonly HttpClient http = new HttpClient(new HttpClientHandler { UseProxy = false }) { BaseAddress = new Uri("http://127.0.0.1:1324") };
-        Activity activity;
-
-        public AppTests()
-        {
-            Environment.SetEnvironmentVariable("ANDROID_DEVICE_DIR", device);
-            Environment.SetEnvironmentVariable("JVM_OPTIONS", "-Djcifs.resolveOrder=DNS -Djcifs.smb.client.dfs.disabled=true");
-            activity = ActivityLauncher.Start();
-        }
-
-        public void Dispose()
-        {
-            if (activity != null)
-                ActivityLauncher.Stop(activity);
-            Directory.Delete(device, true);
-        }
-
-        static NavigationPage Navigation => (NavigationPage)Application.Current.MainPage;
-
-        static T Top<T>() where T : Page
-        {
-            for (int i = 0; i < 100 && !(Navigation.CurrentPage is T); i++)
-                Thread.Sleep(50);
-            return Assert.IsType<T>(Navigation.CurrentPage);
-        }
-
-        static IEnumerable<T> Views<T>(Element element)
-        {
-            return ((IElementController)element).LogicalChildren.SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(Views<T>(c)));
-        }
-
-        // The packet the page holds, read once its preview has settled.
-        static WebPacket Packet(DisclaimerPage page)
-        {
-            var preview = Views<Image>(page).First();
-            for (int i = 0; i < 200 && preview.Source == null; i++)
-                Thread.Sleep(50);
-            return (WebPacket)typeof(DisclaimerPageModel).GetField("packet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(page.BindingContext);
-        }
-
         [Fact]
         public async Task StartShowsIdlePageAndServesUntilStop()
         {
