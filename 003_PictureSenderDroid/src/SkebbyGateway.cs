@@ -65,7 +65,7 @@ namespace PictureSender.Droid
                         "username=" + HttpUtility.UrlEncode(username) + "&" +
                         "password=" + HttpUtility.UrlEncode(password) + "&" +
                         "text=" + HttpUtility.UrlEncode(text) + "&" +
-                        "recipients[]=" + String.Join("&recipients[]=", recipients);
+                        "recipients[]=" + String.Join("&recipients[]=", Array.ConvertAll(recipients, HttpUtility.UrlEncode));
 
             if (sender_number != "" && sender_string != "")
             {

@@ -19,12 +19,6 @@ namespace PictureSender.Tests
             this.server = server;
         }
 
-        static string Preview(DisclaimerPage page)
-        {
-            Packet(page);
-            return ((FileImageSource)Views<Image>(page).First().Source).File;
-        }
-
         [Fact]
         public void SaleNoticePreviewsThePhotoFromTheShare()
         {

@@ -58,6 +58,13 @@ namespace PictureSender.Tests
             return Top<DisclaimerPage>();
         }
 
+        // The file that the page's preview shows, once it has settled.
+        protected static string Preview(DisclaimerPage page)
+        {
+            Packet(page);
+            return ((FileImageSource)Views<Image>(page).First().Source).File;
+        }
+
         // The packet the page holds, read once its preview has settled.
         protected static WebPacket Packet(DisclaimerPage page)
         {
