@@ -32,7 +32,6 @@ namespace Xamarin.Forms
             public void BeginInvokeOnMainThread(Action action) => action();
             public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
 
-
             public void StartTimer(TimeSpan interval, Func<bool> callback) => throw new NotSupportedException();
             public Ticker CreateTicker() => throw new NotSupportedException();
             public string GetHash(string input) => throw new NotSupportedException();
