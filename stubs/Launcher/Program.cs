@@ -1,4 +1,4 @@
-// The host's part: starts the app's MainLauncher activity, runs until Ctrl+C or end of input, then stops it.
+// The host's part: starts the app's MainLauncher activity, hands it each input line, runs until Ctrl+C or end of input, then stops it.
 using System;
 using System.Threading;
 using Android.App;
@@ -18,7 +18,9 @@ namespace Launcher
             };
             new Thread(() =>
             {
-                while (Console.In.ReadLine() != null) { }
+                string line;
+                while ((line = Console.In.ReadLine()) != null)
+                    ActivityLauncher.Input(activity, line);
                 done.Set();
             }) { IsBackground = true }.Start();
             done.Wait();

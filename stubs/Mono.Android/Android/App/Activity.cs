@@ -21,6 +21,9 @@ namespace Android.App
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
         public virtual void OnBackPressed() { }
 
+        // The touchscreen's stand-in: a line typed on the console, handed on by ActivityLauncher.Input.
+        protected internal virtual void OnInput(string line) { }
+
         internal void PerformCreate(Bundle bundle) => OnCreate(bundle);
 
         internal void PerformStop()

@@ -21,6 +21,8 @@ namespace Android.App
 
         public static void Stop(Activity activity) => activity.PerformStop();
 
+        public static void Input(Activity activity, string line) => activity.OnInput(line);
+
         // An app assembly is one built against Mono.Android, found beside the host's own files.
         static Assembly[] AppAssemblies()
         {
