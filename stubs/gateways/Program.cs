@@ -27,10 +27,6 @@ static class Gateways
 	static readonly string[] SendMethods = { "send_sms_classic", "send_sms_classic_report", "send_sms_basic", "test_send_sms_classic", "test_send_sms_classic_report" };
 	static readonly object Lock = new object();
 	static readonly JsonSerializerOptions Json = new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
-	static readonly (string Code, string Iso)[] Countries = {
-		("1", "US"), ("7", "RU"), ("30", "GR"), ("31", "NL"), ("32", "BE"), ("33", "FR"), ("34", "ES"), ("36", "HU"), ("39", "IT"),
-		("40", "RO"), ("41", "CH"), ("43", "AT"), ("44", "GB"), ("45", "DK"), ("46", "SE"), ("47", "NO"), ("48", "PL"), ("49", "DE"),
-		("351", "PT"), ("353", "IE"), ("356", "MT"), ("358", "FI"), ("378", "SM"), ("385", "HR"), ("386", "SI"), ("420", "CZ") };
 	static string skebbyUser, skebbyPass, twilioAuth, logFile;
 	static int credit;
 	static X509Certificate2 cert;
@@ -117,12 +113,12 @@ static class Gateways
 						return;
 				}
 			}
-			catch (Exception e) when (!(e is IOException))
-			{
-				Console.WriteLine("gateways: " + e.Message);
-			}
 			catch (IOException)
 			{
+			}
+			catch (Exception e)
+			{
+				Console.WriteLine("gateways: " + e.Message);
 			}
 	}
 
@@ -252,20 +248,7 @@ static class Gateways
 		string number = path.StartsWith(LookupPath) ? Uri.UnescapeDataString(path.Substring(LookupPath.Length)) : null;
 		if (method != "GET" || number == null || number.Length < 9 || number.Length > 16 || number[0] != '+' || !number.Skip(1).All(char.IsAsciiDigit))
 			return (404, Error(20404, $"The requested resource {path} was not found", 404));
-		var country = Countries.Where(c => number.Substring(1).StartsWith(c.Code)).OrderByDescending(c => c.Code.Length).FirstOrDefault();
-		string national = country.Code == null ? number : number.Substring(1 + country.Code.Length);
-		if (country.Code == "1" && national.Length == 10)
-			national = $"({national.Substring(0, 3)}) {national.Substring(3, 3)}-{national.Substring(6)}";
-		return (200, JsonSerializer.Serialize(new
-		{
-			caller_name = (object)null,
-			country_code = country.Iso,
-			phone_number = number,
-			national_format = national,
-			carrier = (object)null,
-			add_ons = (object)null,
-			url = "https://" + LookupHost + LookupPath + number
-		}, Json));
+		return (200, JsonSerializer.Serialize(new { phone_number = number, url = "https://" + LookupHost + LookupPath + number }, Json));
 	}
 
 	static string Error(int code, string message, int status) => JsonSerializer.Serialize(new
