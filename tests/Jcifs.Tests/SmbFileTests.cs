@@ -88,6 +88,7 @@ namespace Jcifs.Tests
 			using var refused = new SmbFile (SmbServer.Url + "private/photo.jpg", new NtlmPasswordAuthentication ("WORKGROUP;smbuser:wrong"));
 			Assert.Throws<SmbAuthException> (() => refused.InputStream);
 			Assert.Throws<Java.IO.IOException> (() => new SmbFile ("smb://127.0.0.1:port/"));
+			Assert.Equal ("Access is denied.", new SmbException (SmbException.InterfaceConsts.ErrorAccessDenied, true).Message);
 			var codes = SmbException.InterfaceConsts.NtStatusCodes;
 			Assert.NotEmpty (codes);
 			Assert.Equal (codes.Count, SmbException.InterfaceConsts.NtStatusMessages.Count);

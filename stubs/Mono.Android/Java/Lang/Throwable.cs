@@ -10,7 +10,7 @@ namespace Java.Lang
 		static IntPtr java_class_handle, id_getMessage;
 		internal static IntPtr class_ref => JNIEnv.FindClass ("java/lang/Throwable", ref java_class_handle);
 
-		public Throwable (IntPtr handle, JniHandleOwnership transfer) : base (MessageOf (handle))
+		public Throwable (IntPtr handle, JniHandleOwnership transfer)
 		{
 			SetHandle (handle, transfer);
 		}
@@ -30,6 +30,9 @@ namespace Java.Lang
 		}
 
 		public IntPtr Handle { get; private set; }
+
+		// As in Xamarin.Android, the Java peer's getMessage(), also when the handle was set after construction.
+		public override string Message => MessageOf (Handle) ?? base.Message;
 
 		protected virtual IntPtr ThresholdClass => class_ref;
 
