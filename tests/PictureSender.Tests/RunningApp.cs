@@ -61,16 +61,16 @@ namespace PictureSender.Tests
         // The file that the page's preview shows, once it has settled.
         protected static string Preview(DisclaimerPage page)
         {
-            Packet(page);
-            return ((FileImageSource)Views<Image>(page).First().Source).File;
+            var preview = Views<Image>(page).First();
+            for (int i = 0; i < 200 && preview.Source == null; i++)
+                Thread.Sleep(50);
+            return (preview.Source as FileImageSource)?.File;
         }
 
         // The packet the page holds, read once its preview has settled.
         protected static WebPacket Packet(DisclaimerPage page)
         {
-            var preview = Views<Image>(page).First();
-            for (int i = 0; i < 200 && preview.Source == null; i++)
-                Thread.Sleep(50);
+            Preview(page);
             return (WebPacket)typeof(DisclaimerPageModel).GetField("packet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(page.BindingContext);
         }
     }
