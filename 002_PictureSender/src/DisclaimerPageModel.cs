@@ -81,7 +81,7 @@ Flaggando la casella, dichiari di accettare le condizioni del servizio sopra esp
                         IImageCache imageCache = DependencyService.Get<IImageCache>();
                         string cacheName = imageCache.CacheName(packet.Image, DesiredResolution);
                         imageCache.Delete(cacheName);
-                        await CoreMethods.PushPageModel<IdlePageModel>(true);
+                        await CoreMethods.PopToRoot(true);
                     }
                 }));
             }
@@ -112,7 +112,7 @@ Flaggando la casella, dichiari di accettare le condizioni del servizio sopra esp
                            gateway.LaunchWA(TelephoneNumber, $"{packet.Sms}\n{packet.Url}", cacheName);
                         }
 
-                        await CoreMethods.PushPageModel<IdlePageModel>(true);
+                        await CoreMethods.PopToRoot(true);
                     }
                 }));
             }

@@ -1,4 +1,4 @@
-// Stand-in for FreshMvvm.PageModelCoreMethods: pushes a resolved page on the current navigation container.
+// Stand-in for FreshMvvm.PageModelCoreMethods: pushes a resolved page on the current navigation container, or pops back to its root.
 using System.Threading.Tasks;
 
 namespace FreshMvvm
@@ -15,6 +15,11 @@ namespace FreshMvvm
             var page = FreshPageModelResolver.ResolvePageModel<T>(data);
             var navigation = FreshNavigationContainer.Current.Navigation;
             return modal ? navigation.PushModalAsync(page, animate) : navigation.PushAsync(page, animate);
+        }
+
+        public Task PopToRoot(bool animate)
+        {
+            return FreshNavigationContainer.Current.Navigation.PopToRootAsync(animate);
         }
     }
 }

@@ -40,7 +40,7 @@ namespace PictureSender.Tests
 
             Views<Button>(page).First().Command.Execute(null);
 
-            Top<IdlePage>();
+            Assert.Same(Navigation.RootPage, Top<IdlePage>());
             Assert.Equal(new[] { "{\"method\":\"get_credit\",\"credit_left\":100}",
                 "{\"method\":\"send_sms_classic\",\"recipient\":\"+393331234567\",\"text\":\"Grazie\\nhttp://127.0.0.1/p/1\",\"sender_string\":\"Shop\"}" }, Sent);
             Assert.False(File.Exists(cached));
@@ -53,7 +53,7 @@ namespace PictureSender.Tests
 
             Views<Button>(page).Last().Command.Execute(null);
 
-            Top<IdlePage>();
+            Assert.Same(Navigation.RootPage, Top<IdlePage>());
             Assert.Contains("content com.android.contacts: insert content://com.android.contacts/raw_contacts", console.ToString());
             Assert.Contains("data1=+393331234567", console.ToString());
             Assert.Contains("intent for result 0: action=android.intent.action.SEND package=com.whatsapp type=image/* component= extras={jid=+393331234567@s.whatsapp.net, "
