@@ -29,9 +29,10 @@ namespace PictureSender.Droid
                 {
                     using (var access = authorization != "" ? new Jcifs.Smb.SmbFile(fileName, new Jcifs.Smb.NtlmPasswordAuthentication(authorization)) : new Jcifs.Smb.SmbFile(fileName))
                     {
+                        using (var input = access.InputStream)
                         using (FileStream destStream = new FileStream(cachePath, FileMode.Create))
                         {
-                            await access.InputStream.CopyToAsync(destStream);
+                            await input.CopyToAsync(destStream);
                             destStream.Close();
                             return true;
                         }
@@ -49,7 +50,8 @@ namespace PictureSender.Droid
             {
                 using (var access = authorization != "" ? new Jcifs.Smb.SmbFile(fileName, new Jcifs.Smb.NtlmPasswordAuthentication(authorization)) : new Jcifs.Smb.SmbFile(fileName))
                 {
-                    await BitmapFactory.DecodeStreamAsync(access.InputStream, null, options).ConfigureAwait(false);
+                    using (var input = access.InputStream)
+                        await BitmapFactory.DecodeStreamAsync(input, null, options).ConfigureAwait(false);
 
                     int w;
                     int h;
@@ -70,7 +72,8 @@ namespace PictureSender.Droid
 
                     options.InSampleSize = CalculateInSampleSize(options, w, h);
 
-                    using (var result = await BitmapFactory.DecodeStreamAsync(access.InputStream, null, options).ConfigureAwait(false))
+                    using (var input = access.InputStream)
+                    using (var result = await BitmapFactory.DecodeStreamAsync(input, null, options).ConfigureAwait(false))
                     {
                         using (var stream = new FileStream(cachePath, FileMode.Create))
                         {                    
@@ -80,7 +83,7 @@ namespace PictureSender.Droid
                     }
                 }
             }
-            catch (Exception) { };
+            catch (Exception) { File.Delete(cachePath); };
 
             return false;
         }

@@ -46,8 +46,9 @@ namespace PictureSender.Droid
             {
                 server.Start();
             }
-            catch
+            catch (System.Exception e)
             {
+                new ToastNotifier().ShowMessage(e.Message, 1);
             }
         }
 
@@ -63,6 +64,16 @@ namespace PictureSender.Droid
         protected override void OnRestart()
         {
             base.OnRestart();
+            // The web service stopped in OnStop serves again once the activity is back in front.
+            server = new RestServer { Host = "*", Port = "1324" };
+            try
+            {
+                server.Start();
+            }
+            catch (System.Exception e)
+            {
+                new ToastNotifier().ShowMessage(e.Message, 1);
+            }
         }
 
         protected override void OnStop()

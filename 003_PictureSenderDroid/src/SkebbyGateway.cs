@@ -95,6 +95,10 @@ namespace PictureSender.Droid
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                event_list.Add("status", "failed");
+                event_list.Add("code", "0");
+                event_list.Add("message", "Network error, unable to send the message");
+                return event_list;
             }
             finally
             {
@@ -125,7 +129,8 @@ namespace PictureSender.Droid
             foreach (string line in result.Split(new char[] { '&' }))
             {
                 keyvalue = line.Split(new char[] { '=' });
-                event_list.Add(keyvalue[0], keyvalue[1]);
+                if (keyvalue.Length > 1)
+                    event_list[keyvalue[0]] = keyvalue[1];
             }
 
             return event_list;
@@ -167,6 +172,10 @@ namespace PictureSender.Droid
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                event_list.Add("status", "failed");
+                event_list.Add("code", "0");
+                event_list.Add("message", "Network error, unable to send the message");
+                return event_list;
             }
             finally
             {
@@ -197,7 +206,8 @@ namespace PictureSender.Droid
             foreach (string line in result.Split(new char[] { '&' }))
             {
                 keyvalue = line.Split(new char[] { '=' });
-                event_list.Add(keyvalue[0], keyvalue[1]);
+                if (keyvalue.Length > 1)
+                    event_list[keyvalue[0]] = keyvalue[1];
             }
 
             return event_list;

@@ -48,6 +48,13 @@ namespace Jcifs.Tests
 				throw new InvalidOperationException ("smb " + verb + " failed");
 		}
 
+		// The files that smbd holds open (smbstatus -L).
+		public string OpenFiles ()
+		{
+			using var p = Process.Start (new ProcessStartInfo ("smbstatus", new [] { "-s", Path.Combine (Dir, "smbd", "smb.conf"), "-L" }) { RedirectStandardOutput = true });
+			return p.StandardOutput.ReadToEnd ();
+		}
+
 		public void Dispose ()
 		{
 			Run ("stop");

@@ -68,6 +68,7 @@ namespace PictureSender.Tests
             string cached = Path.Combine(device, "small.jpg");
 
             Assert.True(await DependencyService.Get<IImageCache>().Create(SmbServer.Url + "share/big.png", cached, 100));
+            Assert.DoesNotContain("big.png", server.OpenFiles());
 
             using var codec = SKCodec.Create(cached);
             Assert.Equal((SKEncodedImageFormat.Jpeg, 200, 150), (codec.EncodedFormat, codec.Info.Width, codec.Info.Height));

@@ -61,6 +61,8 @@ namespace PictureSender.Tests
             for (int i = 0; i < 250 && !console.ToString().Contains("component=PictureSender.Droid.MainActivity"); i++)
                 Thread.Sleep(100);
             Assert.Contains("intent: action= package= type= component=PictureSender.Droid.MainActivity", console.ToString());
+            // Back in front, the web service answers again.
+            Assert.True(http.GetAsync("/").Result.IsSuccessStatusCode);
         }
 
         [Fact]

@@ -1,4 +1,4 @@
-// Stand-in for Android.App.Activity: the lifecycle the app overrides, run by ActivityLauncher.
+// Stand-in for Android.App.Activity: the lifecycle the app overrides, run by ActivityLauncher and by the intents it starts.
 using System;
 using Android.Content;
 using Android.OS;
@@ -14,6 +14,8 @@ namespace Android.App
 
     public class Activity : Context
     {
+        bool stopped;
+
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnRestart() { }
         protected virtual void OnPause() { }
@@ -28,14 +30,31 @@ namespace Android.App
 
         internal void PerformStop()
         {
+            if (stopped)
+                return;
+            stopped = true;
             OnPause();
             OnStop();
         }
 
         public void RunOnUiThread(Action action) => action();
 
-        public void StartActivity(Intent intent) => Console.WriteLine("intent: " + intent);
+        // An intent for this activity brings it back to the front once it is stopped, as on the device.
+        public void StartActivity(Intent intent)
+        {
+            if (stopped && intent.Component == GetType().FullName)
+            {
+                stopped = false;
+                OnRestart();
+            }
+            Console.WriteLine("intent: " + intent);
+        }
 
-        public void StartActivityForResult(Intent intent, int requestCode) => Console.WriteLine("intent for result " + requestCode + ": " + intent);
+        // Another app's activity comes to the front and stops this one, as on the device.
+        public void StartActivityForResult(Intent intent, int requestCode)
+        {
+            Console.WriteLine("intent for result " + requestCode + ": " + intent);
+            PerformStop();
+        }
     }
 }

@@ -23,6 +23,8 @@ namespace Android.Content
             component = type.FullName;
         }
 
+        internal string Component => component;
+
         public Intent PutExtra(string name, object value)
         {
             extras.Add(new KeyValuePair<string, object>(name, value));
