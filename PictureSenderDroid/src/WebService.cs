@@ -39,7 +39,7 @@ namespace PictureSender.Droid
         }
 
         [RestRoute]
-        public IHttpContext HelloWorld(IHttpContext context)
+        public IHttpContext ControlPage(IHttpContext context)
         {
             using (var sr = new System.IO.StreamReader(activity.Assets.Open("ControlPage.htm")))
             {
