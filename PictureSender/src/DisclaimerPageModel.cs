@@ -169,7 +169,7 @@ Flaggando la casella, dichiari di accettare le condizioni del servizio sopra esp
         {
             IImageCache imageCache = DependencyService.Get<IImageCache>();
             var cacheName = imageCache.CacheName(fileName, DesiredResolution);
-            if (!(imageCache.Exist(cacheName)))
+            if (!imageCache.Exist(cacheName))
             {
                 // The download runs off the UI thread; its boolean result decides both the
                 // completion flag and the returned name.

@@ -62,12 +62,12 @@ namespace PictureSender.Droid
                     if (options.OutWidth > options.OutHeight)
                     {
                         w = size;
-                        h = (int)((double)size / ((double)options.OutWidth / (double)options.OutHeight));
+                        h = (int)(size / ((double)options.OutWidth / options.OutHeight));
                     }
                     else
                     {
                         h = size;
-                        w = (int)((double)size * ((double)options.OutWidth / (double)options.OutHeight));
+                        w = (int)(size * ((double)options.OutWidth / options.OutHeight));
                     }
 
                     options.InSampleSize = CalculateInSampleSize(options, w, h);
@@ -83,7 +83,7 @@ namespace PictureSender.Droid
                     }
                 }
             }
-            catch (Exception) { File.Delete(cachePath); };
+            catch (Exception) { File.Delete(cachePath); }
 
             return false;
         }
@@ -114,7 +114,7 @@ namespace PictureSender.Droid
 
         public string CacheName(string fileName, int res)
         {
-            string picsPath = System.IO.Path.Combine(((Java.IO.File)Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures)).AbsolutePath, "PictureSender");
+            string picsPath = System.IO.Path.Combine(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).AbsolutePath, "PictureSender");
             System.IO.Directory.CreateDirectory(picsPath);
             return System.IO.Path.Combine(picsPath, string.Format("{0:X8}_{1}.jpg", fileName.GetHashCode(), res));
         }

@@ -53,7 +53,6 @@ namespace PictureSender.Droid
             string[] keyvalue;
             string data = "";
             string method = methods[(int)sms_type];
-            int sms_sent = 0;
             StreamWriter writer = null;
 
             HttpWebRequest httpWReq = (HttpWebRequest)WebRequest.Create(target);
@@ -146,7 +145,6 @@ namespace PictureSender.Droid
             string[] keyvalue;
             string data = "";
 
-            int sms_sent = 0;
             StreamWriter writer = null;
             HttpWebRequest httpWReq = (HttpWebRequest)WebRequest.Create(target);
             Dictionary<string, string> event_list = new Dictionary<string, string>();
@@ -258,7 +256,7 @@ namespace PictureSender.Droid
 
             try
             {
-                activity.ContentResolver.ApplyBatch(ContactsContract.Authority, (System.Collections.Generic.IList<ContentProviderOperation>)ops);
+                activity.ContentResolver.ApplyBatch(ContactsContract.Authority, ops);
                 return true;
             }
             catch
