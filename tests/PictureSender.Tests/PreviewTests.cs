@@ -8,7 +8,7 @@ using Xunit;
 
 namespace PictureSender.Tests
 {
-    // Job 5: DisclaimerPage's preview, fetched over SMB by ImageCache through the binding, the JVM and smbd.
+    // DisclaimerPage's preview, fetched over SMB by ImageCache through the binding, the JVM and smbd.
     public class PreviewTests : RunningApp, IClassFixture<SmbServer>
     {
         readonly SmbServer server;

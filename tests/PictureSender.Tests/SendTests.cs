@@ -8,7 +8,7 @@ using Xunit;
 
 namespace PictureSender.Tests
 {
-    // Jobs 6 and 7: sending from DisclaimerPage's own buttons, the number checked by the lookup replacement.
+    // Sending from DisclaimerPage's own buttons, the number checked by the lookup replacement.
     public class SendTests : RunningApp, IClassFixture<SmbServer>, IClassFixture<GatewayServer>
     {
         const string Toast = "toast (Long): Il numero inserito non è corretto";
